@@ -351,7 +351,7 @@ namespace ZentaTor
           // Read-only parameters, unchanged values and null values are skipped. The parameter
           // string is sent as is, with no "=" added as SetConfig does. This path neither refreshes
           // Info/Config nor raises DeviceUpdated.
-          if (item.deviceParameter.access != DeviceParameter.Access.RO) {
+          if (item.deviceParameter.access != DeviceParameter.Access.ReadOnly) {
             if ((item.valueOld != item.valueNew) && (item.valueNew != null)) {
               string Res = dC.SendReceive(item.deviceParameter.parameter + item.valueNew + "\r\n");
               // Success here requires the reply to end in "OK!\r\n", which is stricter than the

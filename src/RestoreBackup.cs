@@ -192,7 +192,7 @@ namespace ZentaTor
             {
                 // Read-only parameters are never shown, and a difference in one of them never
                 // enables OK.
-                if (dpv.deviceParameter.access != DeviceParameterAccess.ReadOnly)
+                if (dpv.deviceParameter.access != DeviceParameter.Access.ReadOnly)
                 {
                     if (!checkBoxDiff.Checked || dpv.valueOld != dpv.valueNew)
                     {
