@@ -24,6 +24,7 @@ namespace ZentaTor
             // tableLayoutHours
             // 
             this.tableLayoutHours.AutoSize = true;
+            this.tableLayoutHours.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tableLayoutHours.ColumnCount = 25;
             this.tableLayoutHours.Location = new System.Drawing.Point(12, 12);
             this.tableLayoutHours.Name = "tableLayoutHours";

@@ -33,8 +33,6 @@ namespace ZentaTor
             this.numericValue.Name = "numericValue";
             this.numericValue.Size = new System.Drawing.Size(150, 20);
             this.numericValue.TabIndex = 0;
-            this.numericValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numericValue.ThousandsSeparator = true;
             // 
             // labelUnit
             // 
