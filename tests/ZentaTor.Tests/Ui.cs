@@ -24,7 +24,6 @@ namespace ZentaTor.Tests
             Control control = null;
             Thread thread = new Thread(() =>
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 control = new Control();
                 IntPtr handle = control.Handle;
                 ready.Set();
@@ -46,6 +45,8 @@ namespace ZentaTor.Tests
             Exception error = null;
             IAsyncResult call = invoker.BeginInvoke(new Action(() =>
             {
+                // The program runs in German; the call would take the test thread's culture along.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 try { result = action(); }
                 catch (Exception e) { error = e; }
             }));
@@ -74,19 +75,17 @@ namespace ZentaTor.Tests
         }
 
         /// <summary>
-        /// Handles the modal dialogs that open from now on, one handler each in turn; a handler
-        /// returns false to be called again at the next tick. Call on the UI thread.
+        /// Handles the modal dialogs that open from now on: at each tick the newest one goes to the
+        /// first handler, which returns true when it is done with it. Call on the UI thread.
         /// </summary>
         public static void OnDialogs(params Func<Form, bool>[] handlers)
         {
             Queue<Func<Form, bool>> queue = new Queue<Func<Form, bool>>(handlers);
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null || !queue.Peek()(dialog)) return;
-                seen.Add(dialog);
                 queue.Dequeue();
                 if (queue.Count == 0) { timer.Stop(); timer.Dispose(); }
             };
@@ -94,14 +93,48 @@ namespace ZentaTor.Tests
         }
 
         /// <summary>
-        /// A handler that closes a dialog, with result as its answer.
+        /// A handler that answers a message box, and keeps its title.
         /// </summary>
         public static Func<Form, bool> Answer(DialogResult result, List<string> titles = null)
         {
             return dialog =>
             {
+                if (dialog.GetType().Name != "MessageBoxForm") return false;
                 if (titles != null) titles.Add(dialog.Text);
                 dialog.DialogResult = result;
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// A handler that clicks a button of a dialog of type T once ready says so. The click
+        /// comes after the tick, so that the dialogs that it opens get their own ticks.
+        /// </summary>
+        public static Func<Form, bool> Click<T>(string button, Func<T, bool> ready = null) where T : Form
+        {
+            return dialog =>
+            {
+                if (!(dialog is T) || (ready != null && !ready((T)dialog))) return false;
+                Button target = Find<Button>(dialog, button);
+                dialog.BeginInvoke(new Action(() => target.PerformClick()));
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// A handler that presses the button with this text in Mono's file dialog, once the dialog
+        /// has settled: pressed at once, it deadlocks with the dialog's own thread.
+        /// </summary>
+        public static Func<Form, bool> FileDialog(string buttonText)
+        {
+            DateTime? shown = null;
+            return dialog =>
+            {
+                if (dialog.GetType().Name != "DialogForm") return false;
+                if (shown == null) shown = DateTime.Now;
+                if (DateTime.Now - shown.Value < TimeSpan.FromSeconds(2)) return false;
+                Button target = dialog.Controls.OfType<Button>().Single(b => b.Text == buttonText);
+                dialog.BeginInvoke(new Action(() => target.PerformClick()));
                 return true;
             };
         }
