@@ -31,12 +31,12 @@ namespace ZentaTor.Tests
 
         private void Connect(params string[] overrides)
         {
-            if (terminal != null) terminal.Dispose();
+            if (terminal != null)
+            {
+                Ui.Run(() => Device.Instance.Disconnect());
+                terminal.Dispose();
+            }
             terminal = new Terminal(overrides);
-            Terminal.ResetDevice();
-            Device.Instance.DeviceConnected += () => events.Add("connected");
-            Device.Instance.DeviceDisconnected += lost => events.Add("disconnected " + lost);
-            Device.Instance.DeviceUpdated += () => events.Add("updated");
             Ui.Run(() => Device.Instance.Connect());
         }
 
