@@ -300,7 +300,7 @@ namespace ZentaTor
             // Same rejection and rollback as for the output, using the input status list.
             if (system_device_pulseInput.SelectedIndex > 0 && Device.Instance.Get_Sensor_Status_L()[system_device_pulseInput.SelectedIndex - 1].used)
             {
-                MessageBox.Show("Der Ausgang ist bereits belegt!", Properties.Resources.APP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Der Eingang ist bereits belegt!", Properties.Resources.APP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 update = true;
                 system_device_pulseInput.SelectedIndex = Device.Instance.Get_System_Device_PulseInput(Number);
                 update = false;

@@ -192,6 +192,7 @@ namespace ZentaTor.Tests
 
             Assert.Equal(new[] { "ZentaTor" }, questions);
             Assert.Equal("200", terminal.Value("tariff.cost.1"));
+            Assert.Equal(200, Ui.Run(() => Device.Instance.Get_Tariff_Cost(1)));
             Assert.Equal("1", terminal.Value("system.device.mainrelais.1"));
             Directory.Delete(folder, true);
         }
