@@ -96,7 +96,7 @@ namespace ZentaTor
           dC.Open(dev, 115200, 1000, 1000, 10);
           //Info-Tabelle holen
           string Res = dC.SendReceive("info?\r\n");
-          if (Res.IndexOf("BZS", 0, StringComparison.InvariantCultureIgnoreCase) > 0) {
+          if (Res.IndexOf("BZS", 0, StringComparison.InvariantCultureIgnoreCase) >= 0) {
             port = dev;
             Info = Res.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             //Config-Tabelle holen

@@ -93,8 +93,8 @@ namespace ZentaTor
                 // Line settings are only changed when the current state could be read.
                 if (Win32.Serial.GetCommState(portHandle, ref dcb))
                 {
-                    // Line is set to 115200 baud, 8 data bits, one stop bit, no parity.
-                    dcb.BaudRate = 115200;
+                    // Line is set to the given baud rate, 8 data bits, one stop bit, no parity.
+                    dcb.BaudRate = (uint)Baudrate;
                     dcb.ByteSize = 8;
                     dcb.StopBits = (int)Win32.Serial.StoppBits.OneStopBit;
                     dcb.Parity = (int)Win32.Serial.Parity.NoParity;

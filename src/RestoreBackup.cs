@@ -379,6 +379,7 @@ namespace ZentaTor
             CommLog log = new CommLog(ExecuteThreaded, false);
             log.Font = Font;
             log.ShowDialog();
+            log.Dispose();
 
             // Redraws from the re-read device configuration, so rows that were written now show
             // equal values.
@@ -392,6 +393,10 @@ namespace ZentaTor
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                Device.Instance.DeviceDisconnected -= OnDeviceDisconnected;
             }
             base.Dispose(disposing);
         }

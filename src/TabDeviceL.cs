@@ -338,6 +338,7 @@ namespace ZentaTor
                     Cursor = Cursors.Default;
                 }
             }
+            dlg.Dispose();
         }
 
         private void Tariff_HTNT_edit_HT_Click(object sender, EventArgs e)
@@ -354,6 +355,7 @@ namespace ZentaTor
                     Cursor = Cursors.Default;
                 }
             }
+            dlg.Dispose();
         }
 
         private void Blockingtime_aktiv_SelectedIndexChanged(object sender, EventArgs e)
@@ -406,6 +408,7 @@ namespace ZentaTor
                     Cursor = Cursors.Default;
                 }
             }
+            dlg.Dispose();
         }
 
         private void tariff_cost_edit_Click(object sender, EventArgs e)
@@ -422,6 +425,7 @@ namespace ZentaTor
                     Cursor = Cursors.Default;
                 }
             }
+            dlg.Dispose();
         }
 
         private void tariff_quantity_set_Click(object sender, EventArgs e)
@@ -440,6 +444,7 @@ namespace ZentaTor
                     Cursor = Cursors.Default;
                 }
             }
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -450,6 +455,7 @@ namespace ZentaTor
             EditHTNT dlg = new EditHTNT();
             dlg.Font = this.Font;
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void blockingtime_edit_Click(object sender, EventArgs e)
@@ -457,6 +463,7 @@ namespace ZentaTor
             EditBlockingTimes dlg = new EditBlockingTimes();
             dlg.Font = this.Font;
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void system_device_type_str_set_Click(object sender, EventArgs e)

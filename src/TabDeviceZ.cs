@@ -391,6 +391,7 @@ namespace ZentaTor
        Device.Instance.Set_Tariff_Interval(Number, edit.Interval);
        Cursor = Cursors.Default;
       }
+      edit.Dispose();
      }
 
      private void Tariff_cost_edit_Click(object sender, EventArgs e)
@@ -406,6 +407,7 @@ namespace ZentaTor
        Device.Instance.Set_Tariff_Cost(Number, edit.Value);
        Cursor = Cursors.Default;
       }
+      edit.Dispose();
      }
 
      private void Tariff_HTNT_aktiv_SelectedIndexChanged(object sender, EventArgs e)
@@ -427,6 +429,7 @@ namespace ZentaTor
        Device.Instance.Set_Tariff_NTcost(Number, edit.Value);
        Cursor = Cursors.Default;
       }
+      edit.Dispose();
      }
 
      private void Tariff_HTNT_edit_HT_Click(object sender, EventArgs e)
@@ -440,6 +443,7 @@ namespace ZentaTor
        Device.Instance.Set_Tariff_HTcost(Number, edit.Value);
        Cursor = Cursors.Default;
       }
+      edit.Dispose();
      }
 
      private void Blockingtime_aktiv_SelectedIndexChanged(object sender, EventArgs e)
@@ -455,6 +459,7 @@ namespace ZentaTor
       EditHTNT edit = new EditHTNT();
       edit.Font = Font;
       edit.ShowDialog();
+      edit.Dispose();
      }
 
      private void blockingtime_edit_Click(object sender, EventArgs e)
@@ -462,6 +467,7 @@ namespace ZentaTor
       EditBlockingTimes edit = new EditBlockingTimes();
       edit.Font = Font;
       edit.ShowDialog();
+      edit.Dispose();
      }
 
      private void system_device_type_str_set_Click(object sender, EventArgs e)

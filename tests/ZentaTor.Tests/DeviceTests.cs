@@ -64,6 +64,21 @@ namespace ZentaTor.Tests
         }
 
         [Fact]
+        public void OpenSetsTheGivenBaudRate()
+        {
+            terminal = new Terminal();
+            using (DeviceComm comm = new DeviceComm())
+            {
+                comm.Open(terminal.Port, 9600, 1000, 1000);
+                IntPtr handle = Win32.Serial.OpenPort(terminal.Port);
+                Win32.DCB dcb = new Win32.DCB();
+                Assert.True(Win32.Serial.GetCommState(handle, ref dcb));
+                Win32.Serial.CloseHandle(handle);
+                Assert.Equal(9600u, dcb.BaudRate);
+            }
+        }
+
+        [Fact]
         public void CheckConnectionDropsTheTerminalThatIsGone()
         {
             Connect();
