@@ -143,7 +143,7 @@ namespace ZentaTor
             }
             while (length > 0);
 
-            throw new Exception(string.Format("Die empfangenen Daten sind unvollständig."));
+            throw new Exception("Die empfangenen Daten sind unvollständig.");
         }
         
         byte[] inputBuffer;
