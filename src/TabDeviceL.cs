@@ -159,7 +159,7 @@ namespace ZentaTor
             system_device_type_str_set.Enabled = system_device_type.SelectedIndex == 10;
 
             systen_device_deactivated.SelectedIndex = Device.Instance.Get_System_Device_Deactivated(Number) ? 1 : 0;
-            system_device_status.Text = Device.Instance.Get_System_Device_Status(Number); ;
+            system_device_status.Text = Device.Instance.Get_System_Device_Status(Number);
 
             // The lists must be rebuilt before the stored selection is applied. The stored value
             // must be in 0..status count, or setting SelectedIndex throws.
@@ -186,8 +186,6 @@ namespace ZentaTor
             {
                 tariff_HTNT_aktiv.SelectedIndex = Device.Instance.Get_Tariff_NTHTaktiv(Number) ? 1 : 0;
                 tariff_HTNT_aktiv.Enabled = true;
-                Device.Instance.Get_Tariff_Medium_Unit(Number);
-
 
                 tariff_HTNT_edit_HT.Text = "HT: " + Utils.MoneyToString(Device.Instance.Get_Tariff_HTcost(Number)) + " " + currency;
                 tariff_HTNT_edit_NT.Text = "NT: " + Utils.MoneyToString(Device.Instance.Get_Tariff_NTcost(Number)) + " " + currency;
@@ -254,7 +252,7 @@ namespace ZentaTor
 
             Cursor = Cursors.WaitCursor;
             // Index 1 is "Zurücksetzen", index 0 "Aufaddieren".
-            Device.Instance.Set_Tariff_ResetImpulse(Number, tariff_reset_impulse.SelectedIndex == 1U);
+            Device.Instance.Set_Tariff_ResetImpulse(Number, tariff_reset_impulse.SelectedIndex == 1);
             Cursor = Cursors.Default;
         }
 
@@ -265,7 +263,7 @@ namespace ZentaTor
 
             Cursor = Cursors.WaitCursor;
             // Index 1 is "Deaktiviert".
-            Device.Instance.Set_System_Device_Deactivated(Number, systen_device_deactivated.SelectedIndex == 1U);
+            Device.Instance.Set_System_Device_Deactivated(Number, systen_device_deactivated.SelectedIndex == 1);
             Cursor = Cursors.Default;
         }
 
@@ -318,7 +316,7 @@ namespace ZentaTor
                 return;
 
             Cursor = Cursors.WaitCursor;
-            Device.Instance.Set_Tariff_NTHTaktiv(Number, tariff_HTNT_aktiv.SelectedIndex == 1U);
+            Device.Instance.Set_Tariff_NTHTaktiv(Number, tariff_HTNT_aktiv.SelectedIndex == 1);
             Cursor = Cursors.Default;
         }
 
@@ -364,7 +362,7 @@ namespace ZentaTor
                 return;
 
             Cursor = Cursors.WaitCursor;
-            Device.Instance.Set_Blockingtime_Aktiv(Number, blockingtime_aktiv.SelectedIndex == 1U);
+            Device.Instance.Set_Blockingtime_Aktiv(Number, blockingtime_aktiv.SelectedIndex == 1);
             Cursor = Cursors.Default;
         }
 
