@@ -3,7 +3,9 @@ using System.Windows.Forms;
 
 namespace ZentaTor
 {
-    public partial class TabDeviceZ : UserControl { private int Number;
+    public partial class TabDeviceZ : UserControl
+    {
+     private int Number;
 
      /// <summary>
      /// While true, every SelectedIndexChanged handler returns at once. DoUpdate and the revert
